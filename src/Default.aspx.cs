@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using System.Web.Script.Serialization;
 using Jquery_Asp.Net.App_Utilities;
 
 
@@ -39,6 +40,8 @@ namespace Jquery_Asp.Net
                 // when serializing the form.
                 string abc = From_Seriazile[txtName.UniqueID].Value;
                 string abcd = From_Seriazile[txtAge.UniqueID].Value;
+                Response.Write(new JavaScriptSerializer().Serialize(new test { Name = abc, Age = abcd }));
+                Response.End();
             }
         }
     }
