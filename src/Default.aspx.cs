@@ -38,8 +38,8 @@ namespace Jquery_Asp.Net
 
                 // Fields are looked up by UniqueID, the name the browser uses for each control
                 // when serializing the form.
-                string abc = From_Seriazile[txtName.UniqueID].Value;
-                string abcd = From_Seriazile[txtAge.UniqueID].Value;
+                string abc = From_Seriazile[txtName.UniqueID]?.Value ?? "";
+                string abcd = From_Seriazile[txtAge.UniqueID]?.Value ?? "";
                 Response.Write(new JavaScriptSerializer().Serialize(new test { Name = abc, Age = abcd }));
                 Response.End();
             }
