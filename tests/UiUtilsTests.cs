@@ -12,6 +12,7 @@ namespace Jquery_Asp.Net.Tests
             Assert.Equal("Ann", form["TXTNAME"].Value);
             Assert.Equal("", form["txtCity"].Value);
             Assert.Equal("", form["txtAge"].Value);
+            Assert.Equal("Ann", new JQDeSeriazileProcess("txtNameX=Bob&txtName=Ann")["txtName"].Value);
             Assert.Null(new JQDeSeriazileProcess("")["txtName"]);
         }
     }

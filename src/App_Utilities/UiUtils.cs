@@ -54,8 +54,8 @@ namespace Jquery_Asp.Net.App_Utilities
                 if (StringParm == string.Empty) return null;
                 JQDeSeriazileItem item = new JQDeSeriazileItem();
                 item.Name = Name;
-                // The first pair whose text starts with Name, ignoring case, is taken.
-                string strResult = Array.Find(_strKeyValue, element => element.ToLower().StartsWith(Name.ToLower()));
+                // The first pair whose key is Name, ignoring case, is taken.
+                string strResult = Array.Find(_strKeyValue, element => element.ToLower().StartsWith(Name.ToLower() + "="));
                 if (strResult == null)
                 {
                     // A field with no matching pair gets an empty value, not null.
@@ -64,7 +64,7 @@ namespace Jquery_Asp.Net.App_Utilities
                 }
                 string[] retVal = strResult.Split('=');
                 // Only the part between the first and second '=' is kept, so "a=b" gives "b" and
-                // "a" gives "".
+                // "a=" gives "".
                 item.Value = (retVal.Length > 1 && retVal[1] != null) ? retVal[1] : "";
                 return item;
             }
