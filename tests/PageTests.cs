@@ -22,6 +22,9 @@ namespace Jquery_Asp.Net.Tests
                 post.Add("name", "__VIEWSTATE=%2FwEPDwUKLTE%3D&txtName=Ann+Lee&txtAge=");
                 string reply = Encoding.UTF8.GetString(client.UploadValues(Url, post));
                 Assert.Equal("{\"Name\":\"Ann Lee\",\"Age\":\"\"}", reply);
+                post["name"] = "txtName=Ann+%26+Co%3D1&txtAge=42";
+                reply = Encoding.UTF8.GetString(client.UploadValues(Url, post));
+                Assert.Equal("{\"Name\":\"Ann & Co=1\",\"Age\":\"42\"}", reply);
                 post["name"] = "";
                 reply = Encoding.UTF8.GetString(client.UploadValues(Url, post));
                 Assert.Equal("{\"Name\":\"\",\"Age\":\"\"}", reply);

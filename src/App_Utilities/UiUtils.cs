@@ -54,8 +54,8 @@ namespace Jquery_Asp.Net.App_Utilities
                 if (StringParm == string.Empty) return null;
                 JQDeSeriazileItem item = new JQDeSeriazileItem();
                 item.Name = Name;
-                // The first pair whose key is Name, ignoring case, is taken.
-                string strResult = Array.Find(_strKeyValue, element => element.ToLower().StartsWith(Name.ToLower() + "="));
+                // The first pair whose decoded key is Name, ignoring case, is taken.
+                string strResult = Array.Find(_strKeyValue, element => HttpUtility.UrlDecode(element).ToLower().StartsWith(Name.ToLower() + "="));
                 if (strResult == null)
                 {
                     // A field with no matching pair gets an empty value, not null.
@@ -63,9 +63,9 @@ namespace Jquery_Asp.Net.App_Utilities
                     return item;
                 }
                 string[] retVal = strResult.Split('=');
-                // Only the part between the first and second '=' is kept, so "a=b" gives "b" and
-                // "a=" gives "".
-                item.Value = (retVal.Length > 1 && retVal[1] != null) ? retVal[1] : "";
+                // Only the part between the first and second '=' is kept and URL-decoded, so "a=b"
+                // gives "b" and "a=" gives "".
+                item.Value = (retVal.Length > 1 && retVal[1] != null) ? HttpUtility.UrlDecode(retVal[1]) : "";
                 return item;
             }
         }
@@ -77,8 +77,8 @@ namespace Jquery_Asp.Net.App_Utilities
         private JQDeSeriazileProcess _item;
         public JQDeSeriazile(string parms)
         {
-            // The whole string is URL-decoded before it is split into pairs.
-            _item = new JQDeSeriazileProcess(HttpContext.Current.Server.UrlDecode(parms));
+            // The string is split into pairs before each key and value is URL-decoded.
+            _item = new JQDeSeriazileProcess(parms);
         }
         public JQDeSeriazileItem this[string Name]
         {
