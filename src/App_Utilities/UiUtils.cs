@@ -55,7 +55,7 @@ namespace Jquery_Asp.Net.App_Utilities
                 JQDeSeriazileItem item = new JQDeSeriazileItem();
                 item.Name = Name;
                 // The first pair whose decoded key is Name, ignoring case, is taken.
-                string strResult = Array.Find(_strKeyValue, element => HttpUtility.UrlDecode(element).ToLower().StartsWith(Name.ToLower() + "="));
+                string strResult = Array.Find(_strKeyValue, element => HttpUtility.UrlDecode(element.Split('=')[0]).ToLower() == Name.ToLower());
                 if (strResult == null)
                 {
                     // A field with no matching pair gets an empty value, not null.
@@ -64,7 +64,7 @@ namespace Jquery_Asp.Net.App_Utilities
                 }
                 string[] retVal = strResult.Split('=');
                 // Only the part between the first and second '=' is kept and URL-decoded, so "a=b"
-                // gives "b" and "a=" gives "".
+                // gives "b" and "a" gives "".
                 item.Value = (retVal.Length > 1 && retVal[1] != null) ? HttpUtility.UrlDecode(retVal[1]) : "";
                 return item;
             }
