@@ -29,10 +29,6 @@ namespace Jquery_Asp.Net
             // only when that parameter is present.
             if   (Request.Params["name"]!= null)
             {
-                string str2 = Request.Params["name"].ToString();
-               
-
-
                 JQDeSeriazile From_Seriazile =
                  new JQDeSeriazile(Request.Params["name"]);
 
