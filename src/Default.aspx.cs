@@ -29,14 +29,14 @@ namespace Jquery_Asp.Net
             // only when that parameter is present.
             if   (Request.Params["name"]!= null)
             {
-                JQDeSeriazile From_Seriazile =
+                JQDeSeriazile form =
                  new JQDeSeriazile(Request.Params["name"]);
 
                 // Fields are looked up by UniqueID, the name the browser uses for each control
                 // when serializing the form.
-                string abc = From_Seriazile[txtName.UniqueID]?.Value ?? "";
-                string abcd = From_Seriazile[txtAge.UniqueID]?.Value ?? "";
-                Response.Write(new JavaScriptSerializer().Serialize(new test { Name = abc, Age = abcd }));
+                string name = form[txtName.UniqueID]?.Value ?? "";
+                string age = form[txtAge.UniqueID]?.Value ?? "";
+                Response.Write(new JavaScriptSerializer().Serialize(new test { Name = name, Age = age }));
                 Response.End();
             }
         }
