@@ -74,17 +74,17 @@ namespace Jquery_Asp.Net.App_Utilities
     //Class JQDeSeriazile
     public class JQDeSeriazile
     {
-        private JQDeSeriazileProcess _item;
+        private JQDeSeriazileProcess _process;
         public JQDeSeriazile(string parms)
         {
             // The string is split into pairs before each key and value is URL-decoded.
-            _item = new JQDeSeriazileProcess(parms);
+            _process = new JQDeSeriazileProcess(parms);
         }
         public JQDeSeriazileItem this[string Name]
         {
             get
             {
-                return _item[Name];
+                return _process[Name];
             }
         }
     }
